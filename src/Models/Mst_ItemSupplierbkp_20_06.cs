@@ -1,0 +1,12 @@
+using System;
+using System.Web;
+namespace VelvoRix.Models
+{
+    public class Mst_ItemSupplierbkp_20_06
+    {
+        public decimal SuplierItemId { get; set; }
+        public Nullable<decimal> ItemId { get; set; }
+        public Nullable<decimal> SupplierId { get; set; }
+        public Nullable<int> DelFlag { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using System.Web;
+
+namespace VelvoRix.Models
+{
+    public class WMS_SCAN_PAC_SERNO
+    {
+        public int ID { get; set; }
+        public string Date { get; set; }
+        public string Time { get; set; }
+        public int PackingSrNo { get; set; }
+        public string DepID { get; set; }
+    }
+}

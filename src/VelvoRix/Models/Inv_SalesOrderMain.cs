@@ -1,0 +1,49 @@
+using System.Web;
+
+namespace VelvoRix.Models
+{
+    public class Inv_SalesOrderMain
+    {
+        public decimal SalesOrderMainId { get; set; }
+        public decimal? OrderNo { get; set; }
+        public string PayType { get; set; }
+        public string LPONumber { get; set; }
+        public decimal? CustId { get; set; }
+        public string CustAddress { get; set; }
+        public string CustoName { get; set; }
+        public string InvDate { get; set; }
+        public string InvTerms { get; set; }
+        public string ExpectedDate { get; set; }
+        public decimal? LocId { get; set; }
+        public decimal? SalesManId { get; set; }
+        public decimal? AreaId { get; set; }
+        public decimal? CurrencyId { get; set; }
+        public decimal? CurrencyRate { get; set; }
+        public decimal? JobNumber { get; set; }
+        public decimal? GrandTotal { get; set; }
+        public decimal? RoundGrandTotal { get; set; }
+        public decimal? FCGrandTotal { get; set; }
+        public decimal? RoundFCGrandTotal { get; set; }
+        public decimal? TotalDiscount { get; set; }
+        public decimal? FCTotalDiscount { get; set; }
+        public decimal? TotalTaxable { get; set; }
+        public decimal? FCTotTaxable { get; set; }
+        public decimal? TotalTax { get; set; }
+        public decimal? FCTotTax { get; set; }
+        public string Remarks { get; set; }
+        public decimal? DeptId { get; set; }
+        public decimal? UserId { get; set; }
+        public string CurrentDate { get; set; }
+        public int? DelFlag { get; set; }
+        public string Attention { get; set; }
+        public string Subject { get; set; }
+        public string Comments { get; set; }
+        public string Delivery { get; set; }
+        public int? SalesOrderflag { get; set; }
+        public int? Deliveryflag { get; set; }
+        public string StartTime { get; set; }
+        public string EndTime { get; set; }
+        public decimal? DesignRate { get; set; }
+
+    }
+}
