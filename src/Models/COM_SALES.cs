@@ -2,7 +2,7 @@ namespace VelvoRix.Models
 {
     using System;
     
-    public class COM_SALES
+    public class C__COM_SALES
     {
         public decimal inv_no { get; set; }
         public string cust_acc { get; set; }

@@ -2,7 +2,7 @@ namespace VelvoRix.Models
 {
     using System;
     
-    public class COM_STOCKLOC
+    public class C__COM_STOCKLOC
     {
         public string code { get; set; }
         public Nullable<decimal> loc_a { get; set; }

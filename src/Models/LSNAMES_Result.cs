@@ -2,7 +2,7 @@ namespace VelvoRix.Models
 {
     using System;
     
-    public class LSNAMES_Result
+    public class C__LSNAME
     {
         public Nullable<decimal> ItemId { get; set; }
         public int SrNo { get; set; }

@@ -2,7 +2,7 @@ namespace VelvoRix.Models
 {
     using System;
     
-    public class OLD_PP_PO
+    public class C__OLD_PP_PO
     {
         public decimal SubId { get; set; }
         public Nullable<decimal> POMainSlno { get; set; }

@@ -2,7 +2,7 @@ namespace VelvoRix.Models
 {
     using System;
     
-    public class PTEMP_Result
+    public class C___PTEMP
     {
         public Nullable<decimal> ItemId { get; set; }
         public int SrNo { get; set; }

@@ -2,7 +2,7 @@ namespace VelvoRix.Models
 {
     using System;
     
-    public class SP_EUMIQTY_Result
+    public class C___A_EUMIQTY
     {
         public Nullable<decimal> itemid { get; set; }
         public string code { get; set; }

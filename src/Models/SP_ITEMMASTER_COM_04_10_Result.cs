@@ -2,7 +2,7 @@ namespace VelvoRix.Models
 {
     using System;
     
-    public class SP_ITEMMASTER_COM_04_10_Result
+    public class C___ITEMMASTER_COM_04_10
     {
         public string code { get; set; }
         public string unit { get; set; }

@@ -2,7 +2,7 @@ namespace VelvoRix.Models
 {
     using System;
     
-    public class SP_Inv_InventoryTransaction_Beforedelete_Result
+    public class C___Inv_InventoryTransaction_Beforedelete
     {
         public decimal InvId { get; set; }
         public string InvoiceNo { get; set; }

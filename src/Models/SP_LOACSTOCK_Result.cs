@@ -2,7 +2,7 @@ namespace VelvoRix.Models
 {
     using System;
     
-    public class SP_LOACSTOCK_Result
+    public class C___LOACSTOCK
     {
         public string CODE { get; set; }
         public Nullable<decimal> Totqty { get; set; }

@@ -1,0 +1,9 @@
+namespace VelvoRix.Models
+{
+    using System;
+    
+    public class Acc_AccountTransaction27072020
+    {
+        public decimal AccountTransactionId { get; set; }
+    }
+}

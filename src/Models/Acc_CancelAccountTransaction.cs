@@ -1,0 +1,9 @@
+namespace VelvoRix.Models
+{
+    using System;
+    
+    public class Acc_CancelAccountTransaction
+    {
+        public decimal CancelAccountTransactionId { get; set; }
+    }
+}

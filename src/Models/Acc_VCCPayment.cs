@@ -1,0 +1,9 @@
+namespace VelvoRix.Models
+{
+    using System;
+    
+    public class Acc_VCCPayment
+    {
+        public decimal VCCPaymentId { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace VelvoRix.Models
+{
+    using System;
+    
+    public class Acc_VoucherEntry
+    {
+        public decimal VoucherEntryId { get; set; }
+    }
+}

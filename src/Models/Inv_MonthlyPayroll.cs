@@ -1,0 +1,9 @@
+namespace VelvoRix.Models
+{
+    using System;
+    
+    public class Inv_MonthlyPayroll
+    {
+        public decimal MonthlyPayrollId { get; set; }
+    }
+}

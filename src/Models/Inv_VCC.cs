@@ -1,0 +1,9 @@
+namespace VelvoRix.Models
+{
+    using System;
+    
+    public class Inv_VCC
+    {
+        public decimal VCCId { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace VelvoRix.Models
+{
+    using System;
+    
+    public class ItemwiseDashboard
+    {
+        public decimal ItemwiseDashboardId { get; set; }
+    }
+}

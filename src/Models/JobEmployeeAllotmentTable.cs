@@ -1,0 +1,9 @@
+namespace VelvoRix.Models
+{
+    using System;
+    
+    public class JobEmployeeAllotmentTable
+    {
+        public decimal JobEmployeeAllotmentTableId { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace VelvoRix.Models
+{
+    using System;
+    
+    public class Log_PriceManager
+    {
+        public decimal PriceManagerId { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace VelvoRix.Models
+{
+    using System;
+    
+    public class Log_Transaction
+    {
+        public decimal TransactionId { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace VelvoRix.Models
+{
+    using System;
+    
+    public class Mst_CustomShortcutMenus
+    {
+        public decimal CustomShortcutMenuId { get; set; }
+    }
+}

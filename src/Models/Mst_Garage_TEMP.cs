@@ -1,0 +1,9 @@
+namespace VelvoRix.Models
+{
+    using System;
+    
+    public class Mst_Garage_TEMP
+    {
+        public decimal GarageId { get; set; }
+    }
+}

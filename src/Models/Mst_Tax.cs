@@ -1,0 +1,9 @@
+namespace VelvoRix.Models
+{
+    using System;
+    
+    public class Mst_Tax
+    {
+        public decimal TaxId { get; set; }
+    }
+}

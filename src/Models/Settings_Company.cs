@@ -1,0 +1,9 @@
+namespace VelvoRix.Models
+{
+    using System;
+    
+    public class Settings_Company
+    {
+        public decimal CompanyId { get; set; }
+    }
+}

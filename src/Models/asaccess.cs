@@ -1,0 +1,9 @@
+namespace VelvoRix.Models
+{
+    using System;
+    
+    public class asaccess
+    {
+        public string user_name { get; set; }
+    }
+}
