@@ -24,7 +24,7 @@ namespace VelvoRix.Models.Tests
 
         public static void EnsureCreated()
         {
-            var created = Created.Value;
+            _ = Created.Value;
         }
 
         public static long FreshKey()
