@@ -38,12 +38,12 @@ namespace VelvoRix.Models.Tests
         [Fact]
         public void Items_RoundTripThroughFilterOrderCountUpdateAndDelete()
         {
-            var code = AddItems(12.5m, 30m, 7.25m);
+            var code = AddItems(12.5m, 30m, 7.125m);
 
             using (var db = new VELVORIX_2023Entities())
             {
                 var ordered = db.Mst_Item.Where(i => i.ItemCode.StartsWith(code)).OrderByDescending(i => i.SellingPrice).ToList();
-                Assert.Equal(new[] { 30m, 12.5m, 7.25m }, ordered.Select(i => i.SellingPrice.Value));
+                Assert.Equal(new[] { 30m, 12.5m, 7.125m }, ordered.Select(i => i.SellingPrice.Value));
                 Assert.Equal(2, db.Mst_Item.Count(i => i.ItemCode.StartsWith(code) && i.SellingPrice > 10));
 
                 ordered[0].SellingPrice = 5m;
