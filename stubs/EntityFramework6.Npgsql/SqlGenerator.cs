@@ -129,21 +129,13 @@ namespace Npgsql
 
                 case DbExpressionKind.Limit:
                     var limit = (DbLimitExpression)expression;
-                    var limited = Relational(limit.Argument);
-                    if (limited.Limit != null)
-                    {
-                        limited = Wrap(limited);
-                    }
+                    var limited = Merge(limit.Argument, s => s.Limit == null);
                     limited.Limit = Scalar(limit.Limit);
                     return limited;
 
                 case DbExpressionKind.GroupBy:
                     var groupBy = (DbGroupByExpression)expression;
-                    var grouped = Relational(groupBy.Input.Expression);
-                    if (!grouped.IsPlain)
-                    {
-                        grouped = Wrap(grouped);
-                    }
+                    var grouped = Merge(groupBy.Input.Expression, s => s.IsPlain);
                     _aliases[groupBy.Input.VariableName] = grouped.Alias;
                     _aliases[groupBy.Input.GroupVariableName] = grouped.Alias;
                     var names = ((RowType)((CollectionType)groupBy.ResultType.EdmType).TypeUsage.EdmType).Properties;
@@ -160,18 +152,15 @@ namespace Npgsql
 
         private Select Bind(DbExpressionBinding binding, Func<Select, bool> canMerge)
         {
-            var select = Relational(binding.Expression);
-            if (!canMerge(select))
-            {
-                select = Wrap(select);
-            }
+            var select = Merge(binding.Expression, canMerge);
             _aliases[binding.VariableName] = select.Alias;
             return select;
         }
 
-        private Select Wrap(Select select)
+        private Select Merge(DbExpression expression, Func<Select, bool> canMerge)
         {
-            return new Select { From = "(" + select + ")", Alias = NewAlias() };
+            var select = Relational(expression);
+            return canMerge(select) ? select : new Select { From = "(" + select + ")", Alias = NewAlias() };
         }
 
         private string NewAlias()
