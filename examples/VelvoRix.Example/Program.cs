@@ -3,6 +3,7 @@ using System.Data.Entity.Infrastructure;
 using System.Data.Entity.Validation;
 using System.Linq;
 using Microsoft.AspNet.Identity;
+using Microsoft.AspNet.Identity.EntityFramework;
 using VelvoRix.Models;
 
 namespace VelvoRix.Example
@@ -86,7 +87,7 @@ namespace VelvoRix.Example
             }
 
             var user = new ApplicationUser { UserName = "clerk" };
-            var identity = user.GenerateUserIdentityAsync(new UserManager<ApplicationUser>()).Result;
+            var identity = user.GenerateUserIdentityAsync(new UserManager<ApplicationUser>(new UserStore<ApplicationUser>())).Result;
             Console.WriteLine("Identity of type {0}", identity.AuthenticationType);
             foreach (var claim in identity.Claims)
             {

@@ -5,8 +5,19 @@ using Microsoft.AspNet.Identity.EntityFramework;
 
 namespace Microsoft.AspNet.Identity
 {
+    public interface IUserStore<TUser> where TUser : IdentityUser
+    {
+    }
+
     public class UserManager<TUser> where TUser : IdentityUser
     {
+        public UserManager(IUserStore<TUser> store)
+        {
+            Store = store;
+        }
+
+        protected IUserStore<TUser> Store { get; }
+
         public Task<ClaimsIdentity> CreateIdentityAsync(TUser user, string authenticationType)
         {
             var identity = new ClaimsIdentity(new[]

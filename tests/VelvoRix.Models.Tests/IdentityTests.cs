@@ -1,6 +1,7 @@
 using System.Security.Claims;
 using System.Threading.Tasks;
 using Microsoft.AspNet.Identity;
+using Microsoft.AspNet.Identity.EntityFramework;
 using VelvoRix.Models;
 using Xunit;
 
@@ -13,7 +14,7 @@ namespace VelvoRix.Models.Tests
         {
             var user = new ApplicationUser { UserName = "clerk" };
 
-            var identity = await user.GenerateUserIdentityAsync(new UserManager<ApplicationUser>());
+            var identity = await user.GenerateUserIdentityAsync(new UserManager<ApplicationUser>(new UserStore<ApplicationUser>()));
 
             Assert.Equal("ApplicationCookie", identity.AuthenticationType);
             Assert.Equal("clerk", identity.Name);
