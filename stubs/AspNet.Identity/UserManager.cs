@@ -13,10 +13,7 @@ namespace Microsoft.AspNet.Identity
     {
         public UserManager(IUserStore<TUser> store)
         {
-            Store = store;
         }
-
-        protected IUserStore<TUser> Store { get; }
 
         public Task<ClaimsIdentity> CreateIdentityAsync(TUser user, string authenticationType)
         {
