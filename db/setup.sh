@@ -15,4 +15,4 @@ fi
 if [ "$(psql_su "-c \"SELECT 1 FROM pg_database WHERE datname = 'velvorix'\"")" != 1 ]; then
   psql_su "-c \"CREATE DATABASE velvorix OWNER velvorix\""
 fi
-PGPASSWORD=velvorix PGOPTIONS="-c client_min_messages=warning" psql -v ON_ERROR_STOP=1 -q -h 127.0.0.1 -U velvorix -d velvorix -f src/VelvoRix/Models/VELVORIX_2023Functions.sql
+PGPASSWORD=velvorix PGOPTIONS="-c client_min_messages=warning" psql -v ON_ERROR_STOP=1 -q -h 127.0.0.1 -U velvorix -d velvorix -f src/Models/VELVORIX_2023Functions.sql
