@@ -21,7 +21,7 @@ namespace VelvoRix.Example
                 ((IObjectContextAdapter)db).ObjectContext.CreateDatabase();
             }
 
-            var run = DateTime.UtcNow.Ticks / 10000 % 1000000000000L * 10;
+            var run = DateTime.UtcNow.Ticks / TimeSpan.TicksPerMillisecond % 1000000000000L * 10;
             var code = "EX" + run;
             using (var db = new VELVORIX_2023Entities())
             {

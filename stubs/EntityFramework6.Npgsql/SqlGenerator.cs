@@ -96,7 +96,7 @@ namespace Npgsql
                     var function = (DbFunctionExpression)expression;
                     return new Select
                     {
-                        From = Quote(function.Function.Schema) + "." + Quote((function.Function.StoreFunctionNameAttribute ?? function.Function.Name))
+                        From = Quote(function.Function.Schema) + "." + Quote(function.Function.StoreFunctionNameAttribute ?? function.Function.Name)
                             + "(" + string.Join(", ", function.Arguments.Select(Scalar)) + ")",
                         Alias = NewAlias()
                     };

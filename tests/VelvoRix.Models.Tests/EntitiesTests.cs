@@ -94,7 +94,7 @@ namespace VelvoRix.Models.Tests
                 var pattern = "0% off_";
                 var found = db.Mst_Item.Where(i => i.ItemCode == code && i.Description.Contains(pattern)).Select(i => i.Description).ToList();
                 Assert.Equal(new[] { "50% off_now" }, found);
-                Assert.Single(db.Mst_Item.Where(i => i.ItemCode == code && i.Description.EndsWith("X" + "now")));
+                Assert.Single(db.Mst_Item.Where(i => i.ItemCode == code && i.Description.EndsWith("Xnow")));
             }
         }
 
